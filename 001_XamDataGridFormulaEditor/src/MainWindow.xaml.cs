@@ -18,6 +18,9 @@ namespace XamDataGridFormulaEditor
 
         private void MainWindow_Loaded(object sender, RoutedEventArgs e)
         {
+            TickerBuffer buffer = new TickerBuffer();
+            this.xamDataGrid1.DataSource = buffer;
+            buffer.StartFeed();
         }
 
         private void saveBtn_Click(object sender, RoutedEventArgs e)
