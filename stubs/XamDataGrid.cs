@@ -34,7 +34,7 @@ namespace Stubs.DataPresenter
 		{
 			return new XElement("Customizations",
 				Columns.Select(column => new XElement("Column",
-					new XAttribute("Field", column.SortMemberPath ?? string.Empty),
+					new XAttribute("Field", column.SortMemberPath),
 					new XAttribute("DisplayIndex", column.DisplayIndex),
 					new XAttribute("Width", WidthConverter.ConvertToInvariantString(column.Width))))).ToString();
 		}
