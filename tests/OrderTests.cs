@@ -18,7 +18,7 @@ namespace XamDataGridFormulaEditor.Tests
 			Assert.Contains(order.Type, new[] { "MKT", "L AGGR", "L BID", "L ASK", "L MID" });
 			Assert.InRange(order.Size, 0, 99);
 			Assert.Equal(0, order.Filled);
-			Assert.Equal(1000, order.Remain);
+			Assert.Equal(order.Size - order.Filled, order.Remain);
 			Assert.Equal("Partial", order.Status);
 
 			// A to T take offsets 4 to 23, U to Z restart at 16; the AA and BA blocks repeat them.

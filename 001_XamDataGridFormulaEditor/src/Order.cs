@@ -941,7 +941,7 @@ namespace XamDataGridFormulaEditor
 			int size = _rnd.Next(100);
 			newOrder.Size = size;
 			newOrder.Filled = 0;
-            newOrder.Remain = 1000;
+            newOrder.Remain = size;
 			newOrder.Status = "Partial";
 			// Type is drawn after Symbol, Side and Size from the same generator, so reordering
 			// these draws changes which value each field receives.

@@ -313,9 +313,7 @@ namespace XamDataGridFormulaEditor
 			if (value is Order)
 			{
 				_dataSource.Add(value as Order);
-				// IndexOf returns the first match, so if the same order is already in the list,
-				// the earlier index is returned, not the position just added.
-				return _dataSource.IndexOf(value as Order);
+				return _dataSource.Count - 1;
 			}
 			// Values that are not Order are ignored, and -1 signals that nothing was added.
 			return -1;
@@ -409,9 +407,7 @@ namespace XamDataGridFormulaEditor
 
 		public object SyncRoot
 		{
-			// A new object is returned on each call, so locking on SyncRoot does not make two
-			// callers wait for each other.
-			get { return new object(); }
+			get { return ((ICollection)_dataSource).SyncRoot; }
 		}
 
 		#endregion
