@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows;
-using System.Collections.Generic;
 
 namespace Infragistics.Controls.Charts.Messaging
 {
