@@ -252,47 +252,12 @@ namespace XamDataGridFormulaEditor
 
 		#region Events
 
-		private NotifyCollectionChangedEventHandler CollectionChangedEvent;
-
 		#region INotifyCollectionChanged Members
 
 		/// <summary>
 		/// Occurs when the collection has changed.
 		/// </summary>
-		public event NotifyCollectionChangedEventHandler CollectionChanged
-		{
-			add
-			{
-				NotifyCollectionChangedEventHandler prevHandler;
-				// The add and remove accessors use a compare-and-swap loop: if another thread
-				// replaced the handler list between the read and the swap, CompareExchange returns
-				// the newer value and the combine is retried on it, so no subscription is lost.
-				NotifyCollectionChangedEventHandler newHandler = CollectionChangedEvent;
-				do
-				{
-					prevHandler = newHandler;
-					NotifyCollectionChangedEventHandler newHandlerToSet =
-						(NotifyCollectionChangedEventHandler)Delegate.Combine(prevHandler, value);
-					newHandler = System.Threading.Interlocked.CompareExchange(
-						ref CollectionChangedEvent, newHandlerToSet, prevHandler);
-				}
-				while (newHandler != prevHandler);
-			}
-			remove
-			{
-				NotifyCollectionChangedEventHandler prevHandler;
-				NotifyCollectionChangedEventHandler newHandler = CollectionChangedEvent;
-				do
-				{
-					prevHandler = newHandler;
-					NotifyCollectionChangedEventHandler newHandlerToSet =
-						(NotifyCollectionChangedEventHandler)Delegate.Remove(prevHandler, value);
-					newHandler = System.Threading.Interlocked.CompareExchange(
-						ref CollectionChangedEvent, newHandlerToSet, prevHandler);
-				}
-				while (newHandler != prevHandler);
-			}
-		}
+		public event NotifyCollectionChangedEventHandler CollectionChanged;
 		/// <summary>
 		/// Raise the event programatically from the app
 		/// </summary>
@@ -300,8 +265,8 @@ namespace XamDataGridFormulaEditor
 		{
 			// Only the Reset raised here reaches subscribers of this event; adds and removes on
 			// the inner collection do not raise it.
-			if (CollectionChangedEvent != null)
-				CollectionChangedEvent(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
+			if (CollectionChanged != null)
+				CollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
 		}
 		#endregion
 		#endregion
