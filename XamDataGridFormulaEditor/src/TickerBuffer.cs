@@ -82,7 +82,7 @@ namespace XamDataGridFormulaEditor
 		}
 		#endregion
 
-		#region Point 5 - Data Manipulation 
+		#region Data Manipulation
 
 		/// <summary>
 		/// Adds a new order and updates every order in the buffer with new values.
